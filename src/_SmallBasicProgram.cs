@@ -8,7 +8,7 @@ sealed class _SmallBasicProgram
   private static Primitive x;
   private static Primitive a;
   private static Primitive y;
-  internal static void _Main()
+  internal static void Main()
   {
     SmallBasicApplication.BeginProgram();
     do
