@@ -13,13 +13,13 @@ sealed class _SmallBasicProgram
     SmallBasicApplication.BeginProgram();
     do
     {
-      k = ((Primitive)0);
-      x = Microsoft.SmallBasic.Library.Math.GetRandomNumber(((Primitive)100));
+      k = 0;
+      x = Microsoft.SmallBasic.Library.Math.GetRandomNumber(100);
       while (true)
       {
         TextWindow.Write(((Primitive)"\x4F55\x304B\x306A? "));
         a = TextWindow.Read();
-        k = k + ((Primitive)1);
+        k = k + 1;
         if (Primitive.ConvertToBoolean(x==a))
         {
           TextWindow.WriteLine(((Primitive)"\x3042\x305F\x308A"));
@@ -38,7 +38,7 @@ sealed class _SmallBasicProgram
       TextWindow.WriteLine(((Primitive)"\x3082\x3046\x4E00\x5EA6\x3084\x308B\xFF1F(yes=1 no=0)"));
       y = TextWindow.Read();
     }
-    while (Primitive.ConvertToBoolean(y==((Primitive)1)));
+    while (Primitive.ConvertToBoolean(y==1));
     TextWindow.PauseIfVisible();
     SmallBasicApplication.EndProgram();
   }
